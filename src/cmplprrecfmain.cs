@@ -1569,10 +1569,6 @@ namespace cmplprrecf_
                 throw new Exception(ex1.Message, ex1);
             }
         }
-        /// <summary>
-        /// This failure is logged under the PreProcess1 text and code "ILBO0011", not the
-        /// PreProcess2 ones used by the neighbouring PreProcess2 hooks.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1583,7 +1579,7 @@ namespace cmplprrecf_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("cmplprrecfmain : PreProcess1()", "ILBO0011", ex1.Message);
+                FillMessageObject("cmplprrecfmain : PreProcess2()", "ILBO0012", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1597,7 +1593,7 @@ namespace cmplprrecf_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("cmplprrecfmain : PreProcess1()", "ILBO0011", ex1.Message);
+                FillMessageObject("cmplprrecfmain : PreProcess2()", "ILBO0012", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1687,10 +1683,6 @@ namespace cmplprrecf_
                 throw new Exception(ex1.Message, ex1);
             }
         }
-        /// <summary>
-        /// This failure is logged under the PreProcess1 text and code "ILBO0011", not the
-        /// PreProcess3 ones used by the neighbouring PreProcess3 hooks.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1701,7 +1693,7 @@ namespace cmplprrecf_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("cmplprrecfmain : PreProcess1()", "ILBO0011", ex1.Message);
+                FillMessageObject("cmplprrecfmain : PreProcess3()", "ILBO0013", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1715,7 +1707,7 @@ namespace cmplprrecf_
             }
             catch (Exception ex1)
             {
-                FillMessageObject("cmplprrecfmain : PreProcess1()", "ILBO0011", ex1.Message);
+                FillMessageObject("cmplprrecfmain : PreProcess3()", "ILBO0013", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
