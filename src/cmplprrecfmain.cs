@@ -62,9 +62,7 @@ namespace cmplprrecf_
         {
             try
             {
-                IControl ISMControl = null;
-
-                return ISMControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -138,9 +136,7 @@ namespace cmplprrecf_
 
             try
             {
-                IGlobalVariable ISMVariable = null;
-
-                return ISMVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -314,9 +310,7 @@ namespace cmplprrecf_
         {
             try
             {
-                Object ISMContextValue = true;
-
-                return ISMContextValue;
+                return true;
 
             }
             catch (Exception exx)
